@@ -34,7 +34,6 @@ namespace SilverlightPresentation
         {
             try
             {
-                App app = (App)App.Current;
                 App.GoToPage(new Page2());
             }
             catch (Exception ex)

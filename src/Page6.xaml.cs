@@ -20,7 +20,6 @@ namespace SilverlightPresentation
         {
             try
             {
-                App app = (App)App.Current;
                 App.GoToPage(new Page5());
             }
             catch (Exception ex)
@@ -36,7 +35,6 @@ namespace SilverlightPresentation
         {
             try
             {
-                App app = (App)App.Current;
                 App.GoToPage(new Page7());
             }
             catch (Exception ex)

@@ -20,7 +20,6 @@ namespace SilverlightPresentation
         {
             try
             {
-                App app = (App)App.Current;
                 App.GoToPage(new Page6());
             }
             catch (Exception ex)
